@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Collections;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.EUF.HELPERS;
 using Ramco.VW.RT.State;
 using System.Web;
 using System.Web.UI;

@@ -1,0 +1,48 @@
+// Stand-in for the Ramco VirtualWorks web runtime's core interfaces, as the callouts use them.
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
+
+namespace Ramco.VW.RT.Web.Core
+{
+	public interface IILBO
+	{
+		IControl GetControl(string sControlID);
+		string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+		void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+		void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+		IGlobalVariable GetVariable(string sVariable);
+		bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+		long GetDataItemInstances(string sLinkID, string sDataItemName);
+		bool PreProcess1();
+		bool PreProcess2();
+		bool PreProcess3();
+		void ResetControls();
+		void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+		void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+		string GetDisplayURL(string sTabName);
+	}
+
+	public interface IContext
+	{
+		object GetContextValue(string sContextName);
+		void SetContextValue(string sContextName, object sContextValue);
+	}
+
+	public interface ISessionManager
+	{
+		IMessage GetMessageObject();
+	}
+
+	public interface IMessage
+	{
+		void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sLevel);
+	}
+
+	public interface IScreenObjectLauncher
+	{
+	}
+
+	public interface IDataBroker
+	{
+	}
+}
