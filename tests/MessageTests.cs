@@ -10,18 +10,18 @@ namespace lvserautlapp_.Tests
 {
 	public class MessageTests
 	{
-		private static HttpSessionStateBase NewSession()
+		private static void NewSession()
 		{
 			HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
 			SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("tests", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-			return new HttpSessionStateWrapper(HttpContext.Current.Session);
 		}
 
 		[Theory, MemberData(nameof(CalloutTests.Screens), MemberType = typeof(CalloutTests))]
 		public void FillMessageObjectAddsMessagesInOrder(Type oType)
 		{
 			SessionManager oSessionManager = new SessionManager();
-			NewSession()["SessionManager"] = oSessionManager;
+			NewSession();
+			HttpContext.Current.Session["SessionManager"] = oSessionManager;
 			IIlboCallOut oCallOut = (IIlboCallOut)Activator.CreateInstance(oType);
 			oCallOut.FillMessageObject("screen : PerformTask()", "ILBO0009", "service failed");
 			oCallOut.FillMessageObject("screen : GetDataItem()", "ILBO0005", "no such item");
