@@ -21,8 +21,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -35,8 +34,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -73,8 +71,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -101,8 +98,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -190,8 +186,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -216,8 +211,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = true;
-                return Value;
+                return true;
             }
             catch (Exception e)
             {
@@ -543,8 +537,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -556,8 +549,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -569,8 +561,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -582,8 +573,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -595,8 +585,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -608,8 +597,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -621,8 +609,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -634,8 +621,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -647,8 +633,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -660,8 +645,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -673,8 +657,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -686,8 +669,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -699,8 +681,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -712,8 +693,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -725,8 +705,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -738,8 +717,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -751,8 +729,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -764,8 +741,7 @@ namespace lvserautlapp_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception e)
             {
@@ -843,8 +819,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -856,8 +831,7 @@ namespace lvserautlapp_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -1377,8 +1351,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1390,8 +1363,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1403,8 +1375,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1416,8 +1387,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1429,8 +1399,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1442,8 +1411,7 @@ namespace lvserautlapp_
         {
             try
             {
-                Object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception e)
             {
@@ -1620,8 +1588,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -1633,8 +1600,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -1646,8 +1612,7 @@ namespace lvserautlapp_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
