@@ -1970,9 +1970,9 @@ public class lvserlappmolvdapp : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			Ramco.VW.RT.Web.Core.ISessionManager mObj = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-			Ramco.VW.RT.Web.Core.IMessage mMsg = mObj.GetMessageObject();
-			mMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+			Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+			Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
+			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
 		}
 		catch(Exception)
 		{
